@@ -40,9 +40,9 @@ namespace PolyXNAx
         }
         #endregion
 
-        public void calculate(PolyVoxCore.SimpleVolumeMaterialDensityPair62 volumeData, GraphicsDevice device)
+        public void calculate(PolyVoxCore.SimpleVolumeMaterialDensityPair44 volumeData, GraphicsDevice device)
         {
-            var surfaceExtractor = new SurfaceExtractorSimpleVolumeMaterialDensityPair62(volumeData, pValidRegion, pSurface);
+            var surfaceExtractor = new SurfaceExtractorSimpleVolumeMaterialDensityPair44(volumeData, pValidRegion, pSurface);
 			surfaceExtractor.execute();
 
             PositionMaterialNormalVector verts = pSurface.getVertices();
