@@ -29,7 +29,7 @@ class PolyVoxCorePINVOKE {
     }
   }
 
-  public delegate void ArgumentNullCallback(string message);
+  delegate void ArgumentNullCallback(string message);
 
   // Kept in a static field so that the delegate outlives every native call that may use it.
   static readonly ArgumentNullCallback argumentNullCallback = message => SWIGPendingException.Set(new ArgumentNullException(message));
