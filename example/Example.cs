@@ -44,7 +44,7 @@ class Example : Game {
       Projection = Matrix.CreatePerspectiveFieldOfView(MathHelper.PiOver4, GraphicsDevice.Viewport.AspectRatio, 0.1f, 500)
     };
     effect.EnableDefaultLighting();
-    frustum = new BoundingFrustum(Matrix.CreateTranslation(-375, -375, -375) * effect.View * effect.Projection);
+    frustum = new BoundingFrustum(effect.View * effect.Projection);
   }
 
   protected override void Draw(GameTime gameTime) {

@@ -85,8 +85,8 @@ public class SurfaceTests {
     Vector3 eye = new Vector3(9, 8, 11) - new Vector3(375), target = new Vector3(3) - new Vector3(375);
     Matrix view = Matrix.CreateLookAt(eye, target, Vector3.Up);
     Matrix projection = Matrix.CreatePerspectiveFieldOfView(MathHelper.PiOver4, 1, 0.1f, 100);
-    var frustum = new BoundingFrustum(Matrix.CreateTranslation(-375, -375, -375) * view * projection);
-    var away = new BoundingFrustum(Matrix.CreateTranslation(-375, -375, -375) * Matrix.CreateLookAt(eye, 2 * eye - target, Vector3.Up) * projection);
+    var frustum = new BoundingFrustum(view * projection);
+    var away = new BoundingFrustum(Matrix.CreateLookAt(eye, 2 * eye - target, Vector3.Up) * projection);
     Assert.True(part.needDraw(frustum));
     Assert.False(part.needDraw(away));
     Assert.False(empty.needDraw(new BoundingFrustum(Matrix.CreateOrthographic(1000, 1000, -1000, 1000))));

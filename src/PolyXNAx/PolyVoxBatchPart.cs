@@ -31,9 +31,9 @@ namespace PolyXNAx
         {
             pPosition = new Vector3(position.X - 375f, position.Y - 375f, position.Z - 375f);
             // The region corners are truncated to whole voxel coordinates and span sideSize on
-            // each axis. The bounds cover the same cube in floats for culling.
+            // each axis. The bounds cover the cube where Draw puts it, 375 lower, for culling.
             pValidRegion = new Region(new Vector3DInt32((int)position.X, (int)position.Y, (int)position.Z), new Vector3DInt32((int)position.X + sideSize, (int)position.Y + sideSize, (int)position.Z + sideSize));
-            pBounds = new BoundingBox(position, new Vector3(position.X + sideSize, position.Y + sideSize, position.Z + sideSize));
+            pBounds = new BoundingBox(pPosition, new Vector3(pPosition.X + sideSize, pPosition.Y + sideSize, pPosition.Z + sideSize));
 			
 			pSurface = new SurfaceMeshPositionMaterialNormal();
 
